@@ -18,9 +18,9 @@ public class controls : UnityEngine.MonoBehaviour
     public void OnGUI()
     {
         UnityEngine.GUI.skin = skin;
-        // Font size tracks screen width each frame, so a 1280-pixel-wide screen gives 80-point
+        // Font size tracks screen width each frame, so a 1280-pixel-wide screen gives 40-point
         // text; this mutates the shared skin asset.
-        skin.label.fontSize = UnityEngine.Screen.width / 16;
+        skin.label.fontSize = UnityEngine.Screen.width / 32;
         UnityEngine.GUI.Label(new UnityEngine.Rect(0, 0, UnityEngine.Screen.width, UnityEngine.Screen.height), info);
     }
 }
